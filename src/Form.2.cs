@@ -1752,6 +1752,7 @@ namespace Resolution
 				this.button1.AccessibleName = ((string)(resources.GetObject("button1.AccessibleName")));
 				this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("button1.Anchor")));
 				this.button1.BackColor = System.Drawing.SystemColors.ControlText;
+				this.button1.ForeColor = System.Drawing.SystemColors.Control;
 				this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
 				this.button1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("button1.Dock")));
 				this.button1.Enabled = ((bool)(resources.GetObject("button1.Enabled")));

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -132,6 +134,270 @@ namespace Resolution
 			// Runs whether or not disposing is set, so the base form always releases its window
 			// handle and child controls.
 			base.Dispose( disposing );
+		}
+
+		/// <summary>
+		/// Point d'entrée de l'application.
+		/// </summary>
+		[STAThread]
+		static void Main() 
+		{
+			Application.Run(new Form());
+		}
+
+		// appelé par le convertisseur : taille et position de la barre de progression
+		public void setProgressBar(int val,int min,int max)
+		{
+			progressBar1.Minimum=min;
+			progressBar1.Maximum=max;
+			progressBar1.Value=val;
+		}
+
+		// appelé par le convertisseur après chaque fichier
+		public void increaseProgressBarValue()
+		{
+			progressBar1.Increment(1);
+		}
+
+		// job terminé : le bouton est prêt pour le suivant
+		public void finish()
+		{
+			begin=false;
+			beginButton.Text="Démarrer";
+		}
+
+		private void Form_Load(object sender, System.EventArgs e)
+		{
+			compressionTextBox.Text=trackBar.Value.ToString();
+			filter=Filter.All;
+		}
+
+		private void pathTextBox_TextChanged(object sender, System.EventArgs e)
+		{
+			folder=pathTextBox.Text;
+		}
+
+		private void browseButton_Click(object sender, System.EventArgs e)
+		{
+			if(folderBrowserDialog.ShowDialog()==DialogResult.OK)
+				pathTextBox.Text=folderBrowserDialog.SelectedPath;
+		}
+
+		private void label5_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		// filtre par résolution
+		private void resolutionCheckBox_CheckedChanged_1(object sender, System.EventArgs e)
+		{
+			widthTextBox.Enabled=resolutionCheckBox.Checked;
+			heightTextBox.Enabled=resolutionCheckBox.Checked;
+
+			if(resolutionCheckBox.Checked)
+				filter=Filter.Resolution;
+			else if(filter==Filter.Resolution)
+				filter=Filter.All;
+		}
+
+		// filtre par taille
+		private void sizeCheckBox_CheckedChanged_2(object sender, System.EventArgs e)
+		{
+			sizeTextBox.Enabled=sizeCheckBox.Checked;
+
+			if(sizeCheckBox.Checked)
+				filter=Filter.Size;
+			else if(filter==Filter.Size)
+				filter=Filter.All;
+		}
+
+		// nouvelle résolution
+		private void checkBox1_CheckedChanged_2(object sender, System.EventArgs e)
+		{
+			nouvelleResolution=chkBoxNvllRes.Checked;
+			newWidthTextBox.Enabled=nouvelleResolution;
+			newHeightTextBox.Enabled=nouvelleResolution;
+		}
+
+		private void newWidthTextBox_TextChanged(object sender, System.EventArgs e)
+		{
+		}
+
+		private void groupBox5_Enter(object sender, System.EventArgs e)
+		{
+		}
+
+		// format de sortie, avec les numéros du convertisseur
+		private void radioButton1_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButton1.Checked)
+				formatSortie=6;
+		}
+
+		private void radioButton2_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButton2.Checked)
+				formatSortie=1;
+		}
+
+		private void radioButton3_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButton3.Checked)
+				formatSortie=4;
+		}
+
+		private void radioButton4_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButton4.Checked)
+				formatSortie=7;
+		}
+
+		private void radioButton5_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButton5.Checked)
+				formatSortie=8;
+		}
+
+		private void radioButton6_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(radioButton6.Checked)
+				formatSortie=5;
+		}
+
+		// qualité JPEG
+		private void trackBar_Scroll(object sender, System.EventArgs e)
+		{
+			quality=trackBar.Value;
+			compressionTextBox.Text=quality.ToString();
+		}
+
+		// rotation
+		private void rdoBtn0_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(rdoBtn0.Checked)
+				rotation=0;
+		}
+
+		private void rdoBtn90_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(rdoBtn90.Checked)
+				rotation=90;
+		}
+
+		private void rdoBtn180_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(rdoBtn180.Checked)
+				rotation=180;
+		}
+
+		private void rdoBtn270_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(rdoBtn270.Checked)
+				rotation=270;
+		}
+
+		// sous-dossiers
+		private void checkBox1_CheckedChanged_1(object sender, System.EventArgs e)
+		{
+			recursif=chkBoxRecursif.Checked;
+		}
+
+		// signature : texte, police et position
+		private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+		{
+			foreach(Control ctl in groupBox2.Controls)
+			{
+				if(ctl!=chkBoxSignature)
+					ctl.Enabled=chkBoxSignature.Checked;
+			}
+		}
+
+		// choix de la police et de la couleur de la signature
+		private void button1_Click(object sender, System.EventArgs e)
+		{
+			fntDlg.Font=txtBoxSignature.Font;
+			fntDlg.Color=txtBoxSignature.ForeColor;
+
+			if(fntDlg.ShowDialog()==DialogResult.OK)
+			{
+				txtBoxSignature.Font=fntDlg.Font;
+				txtBoxSignature.ForeColor=fntDlg.Color;
+			}
+		}
+
+		private void chkBoxPrefix_CheckedChanged(object sender, System.EventArgs e)
+		{
+			txtBoxPrefix.Enabled=chkBoxPrefix.Checked;
+		}
+
+		// début du job, ou arrêt s'il est en cours
+		private void beginButton_Click(object sender, System.EventArgs e)
+		{
+			if(begin)
+			{
+				cvr.stop();
+				return;
+			}
+
+			if(folder==null || !Directory.Exists(folder))
+			{
+				msgTextBox.Text+=Environment.NewLine+"Dossier introuvable : "+folder;
+				return;
+			}
+
+			// lecture des valeurs des options choisies
+			try
+			{
+				if(resolutionCheckBox.Checked)
+				{
+					width=int.Parse(widthTextBox.Text);
+					height=int.Parse(heightTextBox.Text);
+				}
+
+				if(sizeCheckBox.Checked)
+					minSize=long.Parse(sizeTextBox.Text);
+
+				if(nouvelleResolution)
+				{
+					nWidth=int.Parse(newWidthTextBox.Text);
+					nHeight=int.Parse(newHeightTextBox.Text);
+				}
+			}
+			catch(Exception)
+			{
+				msgTextBox.Text+=Environment.NewLine+"Valeur numérique invalide";
+				return;
+			}
+
+			makeBackUp=rdoBtnSauv.Checked;
+			effaceFichier=rdoBtnEfface.Checked;
+
+			begin=true;
+			beginButton.Text="Arrêter";
+
+			cvr.init(this);
+			cvr.begin();
+		}
+
+		private void clearButton_Click(object sender, System.EventArgs e)
+		{
+			msgTextBox.Clear();
+		}
+
+		// ouverture du dossier dans l'explorateur
+		private void openFolder_Click(object sender, System.EventArgs e)
+		{
+			System.Diagnostics.Process.Start("explorer.exe", folder);
+		}
+
+		// quitter
+		private void button1_Click_1(object sender, System.EventArgs e)
+		{
+			Close();
+		}
+
+		private void menuItem2_Click(object sender, System.EventArgs e)
+		{
+			MessageBox.Show("Resolution : conversion d'images par lots", "A propos");
 		}
 	}
 }

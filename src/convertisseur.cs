@@ -331,6 +331,14 @@ namespace Resolution
 				}
 
 				// si on doit le modifier la rotation on pivote
+				// une copie : sous Mono, libgdiplus plante en pivotant une image qui a servi à un Graphics
+				if(rotation!=0)
+				{
+					Bitmap copie=(Bitmap)newBmp.Clone();
+					newBmp.Dispose();
+					newBmp=copie;
+				}
+
 				switch(rotation)
 				{
 					case 90:
