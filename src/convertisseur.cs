@@ -137,7 +137,7 @@ namespace Resolution
 				// The backup folder is BackUp\<date>\<time>, built from the text of DateTime.Now.
 				// Its separators depend on the current culture, and getTime swaps ':' for '-' so
 				// the time is usable as a folder name.
-				destFolder=form.folder+"\\"+"BackUp\\"+getDate(mDate)+"\\"+getTime(mDate);
+				destFolder=form.folder+Path.DirectorySeparatorChar+"BackUp"+Path.DirectorySeparatorChar+getDate(mDate)+Path.DirectorySeparatorChar+getTime(mDate);
 				Directory.CreateDirectory(destFolder); 
 			}
 
@@ -239,7 +239,7 @@ namespace Resolution
 			// Everything after the last backslash is the file name. For "C:\a\b.jpg", pos is 4 and
 			// fileName is "b.jpg". The prefix and output-folder paths below reuse pos, so they
 			// stay in the source folder.
-			int pos=str.LastIndexOf("\\",str.Length-1);
+			int pos=str.LastIndexOf(Path.DirectorySeparatorChar,str.Length-1);
 			string fileName=str.Substring(pos+1,str.Length-pos-1);
 
 			form.msgTextBox.Text+=Environment.NewLine+"+ "+fileName.ToLower()+" ...";
@@ -247,7 +247,7 @@ namespace Resolution
 			// s'il y a backup on copie le fichier
 			if(makeBackUp)
 			{
-				File.Copy(str, destFolder+"\\"+fileName, true);
+				File.Copy(str, destFolder+Path.DirectorySeparatorChar+fileName, true);
 			}
 
 			// ouverture du fichier
@@ -325,9 +325,9 @@ namespace Resolution
 				// si on doit créer un dossier de sortie
 				if(form.chkBoxNvDossier.Checked)
 				{
-					string fDir=form.folder+"\\ImagesConverties\\";
+					string fDir=str.Substring(0,pos+1)+"ImagesConverties";
 					Directory.CreateDirectory(fDir); 
-					str=str.Substring(0,pos+1)+"ImagesConverties\\"+fileName;
+					str=fDir+Path.DirectorySeparatorChar+fileName;
 				}
 
 				// si on doit le modifier la rotation on pivote

@@ -225,6 +225,51 @@ namespace Resolution.Tests
 		}
 
 		[Fact]
+		public void PrefixNamesTheFileBesideTheOriginal()
+		{
+			Image("a.jpg", 40, 30);
+			Check("chkBoxPrefix");
+			Type("txtBoxPrefix", "p_");
+			Assert.DoesNotContain("Erreur", Run());
+			Assert.True(Exists("a.jpg") && Exists("p_a.jpg"));
+		}
+
+		[Fact]
+		public void ImagesConvertiesFolderAndSubFolders()
+		{
+			Image("a.jpg", 40, 30);
+			Image(Path.Combine("sub", "b.jpg"), 40, 30);
+			Check("chkBoxNvDossier");
+			Run();
+			Assert.True(Exists(Path.Combine("ImagesConverties", "a.jpg")));
+			Assert.False(Exists(Path.Combine("sub", "ImagesConverties", "b.jpg")));
+
+			Check("chkBoxRecursif");
+			Assert.DoesNotContain("Erreur", Run());
+			Assert.True(Exists(Path.Combine("sub", "ImagesConverties", "b.jpg")));
+		}
+
+		[Fact]
+		public void OriginalIsKeptDeletedOrBackedUp()
+		{
+			Image("a.png", 40, 30);
+			Run();
+			Assert.True(Exists("a.png"));
+
+			Check("rdoBtnEfface");
+			Run();
+			Assert.False(Exists("a.png"));
+			Assert.True(Exists("a.jpg"));
+
+			Image("a.png", 40, 30);
+			Check("rdoBtnSauv");
+			Assert.DoesNotContain("Erreur", Run());
+			Assert.False(Exists("a.png"));
+			string[] copies = Directory.GetFiles(Path.Combine(dir, "BackUp"), "a.png", SearchOption.AllDirectories);
+			Assert.Single(copies);
+		}
+
+		[Fact]
 		public void BadInputGivesAMessageAndWritesNothing()
 		{
 			Image("a.png", 40, 30);
