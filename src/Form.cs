@@ -338,7 +338,7 @@ namespace Resolution
 				return;
 			}
 
-			if(folder==null || !Directory.Exists(folder))
+			if(!Directory.Exists(folder))
 			{
 				msgTextBox.Text+=Environment.NewLine+"Dossier introuvable : "+folder;
 				return;

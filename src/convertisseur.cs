@@ -236,9 +236,9 @@ namespace Resolution
 		// modification de la résolution
 		private void changeResolution(string str)
 		{
-			// Everything after the last backslash is the file name. For "C:\a\b.jpg", pos is 4 and
-			// fileName is "b.jpg". The prefix and output-folder paths below reuse pos, so they
-			// stay in the source folder.
+			// Everything after the last separator (a backslash on Windows) is the file name. For
+			// "C:\a\b.jpg", pos is 4 and fileName is "b.jpg". The prefix and output-folder paths
+			// below reuse pos, so they stay in the source folder.
 			int pos=str.LastIndexOf(Path.DirectorySeparatorChar,str.Length-1);
 			string fileName=str.Substring(pos+1,str.Length-pos-1);
 
