@@ -260,10 +260,14 @@ namespace Resolution
 				nHeight=oldBmp.Height;
 			}
 
-			// The new bitmap keeps the source pixel format. When nouvelleResolution is false, the
-			// target size is reset from each image, because nWidth and nHeight are class fields
-			// shared across files.
-			Bitmap newBmp=new Bitmap(nWidth,nHeight,oldBmp.PixelFormat);
+			// The new bitmap keeps the source pixel format, unless it is indexed (a palette PNG, BMP
+			// or GIF): no Graphics can draw on an indexed bitmap, so it gets 32 bpp ARGB. When
+			// nouvelleResolution is false, the target size is reset from each image, because nWidth
+			// and nHeight are class fields shared across files.
+			PixelFormat format=oldBmp.PixelFormat;
+			if((format & PixelFormat.Indexed)!=0)
+				format=PixelFormat.Format32bppArgb;
+			Bitmap newBmp=new Bitmap(nWidth,nHeight,format);
 
 			using(Graphics aNewGraphics=Graphics.FromImage(newBmp))
 			{
@@ -297,17 +301,14 @@ namespace Resolution
 						posY = 3 * nHeight / 4;
 
 					Font infoFont=form.txtBoxSignature.Font;
-					Brush infoBrush=new SolidBrush(form.txtBoxSignature.ForeColor);
-
-					aNewGraphics.DrawString(form.txtBoxSignature.Text, infoFont, infoBrush, posX, posY);
+					using(Brush infoBrush=new SolidBrush(form.txtBoxSignature.ForeColor))
+						aNewGraphics.DrawString(form.txtBoxSignature.Text, infoFont, infoBrush, posX, posY);
 				}
 			}
 
 			oldBmp.Dispose();
 			
-			// si effacement ou backUp on efface l'original
-			if(effaceFichier || makeBackUp)
-				File.Delete(str);
+			string original=str;
 			
 			// si pre fixe du nom du fichier
 			try
@@ -362,48 +363,55 @@ namespace Resolution
 				switch(formatSortie)
 				{
 					case 1:
-						newBmp.Save(str+".bmp", ImageFormat.Bmp);
+						newBmp.Save(str+=".bmp", ImageFormat.Bmp);
 						break;
 
 					case 2:
-						newBmp.Save(str+".exif", ImageFormat.Exif);
+						newBmp.Save(str+=".exif", ImageFormat.Exif);
 						break;
 
 					case 3:
-						newBmp.Save(str+".emf", ImageFormat.Emf);
+						newBmp.Save(str+=".emf", ImageFormat.Emf);
 						break;
 
 					case 4:
-						newBmp.Save(str+".gif", ImageFormat.Gif);
+						newBmp.Save(str+=".gif", ImageFormat.Gif);
 						break;
 
 					case 5:
-						newBmp.Save(str+".ico", ImageFormat.Icon);
+						newBmp.Save(str+=".ico", ImageFormat.Icon);
 						break;
 
 					case 6:
 						// Case 6 uses the JPEG codec with the quality set in init. The default
 						// case also writes .jpg, but with GDI+'s default quality.
-						newBmp.Save(str+".jpg", myImageCodecInfo, myEncoderParameters);
+						newBmp.Save(str+=".jpg", myImageCodecInfo, myEncoderParameters);
 						break;
 
 					case 7:
-						newBmp.Save(str+".png", ImageFormat.Png);
+						newBmp.Save(str+=".png", ImageFormat.Png);
 						break;
 
 					case 8:
-						newBmp.Save(str+".tiff", ImageFormat.Tiff);
+						newBmp.Save(str+=".tiff", ImageFormat.Tiff);
 						break;
 
 					case 9:
-						newBmp.Save(str+".wmf", ImageFormat.Wmf);
+						newBmp.Save(str+=".wmf", ImageFormat.Wmf);
 						break;
 
 					default:
-						newBmp.Save(str+".jpg", ImageFormat.Jpeg);
+						newBmp.Save(str+=".jpg", ImageFormat.Jpeg);
 						break;
 
 				}
+
+				// si effacement ou backUp on efface l'original, une fois l'image enregistrée,
+				// sauf si elle vient de le remplacer
+				if((effaceFichier || makeBackUp) && String.Compare(str, original, true)!=0)
+					File.Delete(original);
+
+				form.msgTextBox.Text+="OK";
 			}
 			catch(Exception ex)
 			{
@@ -411,8 +419,6 @@ namespace Resolution
 			}
 
 			newBmp.Dispose();
-
-			form.msgTextBox.Text+="OK";
 			
 			form.msgTextBox.SelectionStart = form.msgTextBox.Text.Length;
 			form.msgTextBox.ScrollToCaret();  

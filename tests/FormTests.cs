@@ -106,14 +106,17 @@ namespace Resolution.Tests
 			Image("a.jpg", 40, 30);
 			Image("b.png", 40, 30);
 			Image("c.bmp", 40, 30);
+			// an image with a palette, on which no Graphics can be made
+			using (Bitmap bmp = new Bitmap(40, 30, PixelFormat.Format8bppIndexed))
+				bmp.Save(Path.Combine(dir, "d.png"), ImageFormat.Png);
 
 			string msg = Run();
 
 			Assert.Contains("Fin du traitement", msg);
 			Assert.DoesNotContain("Erreur", msg);
-			Assert.True(Exists("b.jpg") && Exists("c.jpg"));
+			Assert.True(Exists("b.jpg") && Exists("c.jpg") && Exists("d.jpg"));
 			Assert.Equal(ImageFormat.Jpeg.Guid, FormatOf("c.jpg"));
-			Assert.Equal(3, Get<ProgressBar>("progressBar1").Value);
+			Assert.Equal(4, Get<ProgressBar>("progressBar1").Value);
 			Assert.Equal("Démarrer", Get<Button>("beginButton").Text);
 		}
 
@@ -260,6 +263,9 @@ namespace Resolution.Tests
 			Run();
 			Assert.False(Exists("a.png"));
 			Assert.True(Exists("a.jpg"));
+			// a jpg written over itself stays
+			Run();
+			Assert.True(Exists("a.jpg"));
 
 			Image("a.png", 40, 30);
 			Check("rdoBtnSauv");
@@ -267,6 +273,14 @@ namespace Resolution.Tests
 			Assert.False(Exists("a.png"));
 			string[] copies = Directory.GetFiles(Path.Combine(dir, "BackUp"), "a.png", SearchOption.AllDirectories);
 			Assert.Single(copies);
+
+			// an image that cannot be written keeps its original
+			Image("b.png", 40, 30);
+			Check("rdoBtnEfface");
+			Check("chkBoxPrefix");
+			Type("txtBoxPrefix", "14/12_");
+			Assert.Contains("Erreur", Run());
+			Assert.True(Exists("b.png"));
 		}
 
 		[Fact]
