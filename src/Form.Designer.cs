@@ -152,7 +152,7 @@ namespace Resolution
 				this.sizeCheckBox.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("sizeCheckBox.TextAlign")));
 				this.toolTip1.SetToolTip(this.sizeCheckBox, resources.GetString("sizeCheckBox.ToolTip"));
 				this.sizeCheckBox.Visible = ((bool)(resources.GetObject("sizeCheckBox.Visible")));
-				this.sizeCheckBox.CheckedChanged += new System.EventHandler(this.sizeCheckBox_CheckedChanged_2);
+				this.sizeCheckBox.CheckedChanged += new System.EventHandler(this.sizeCheckBox_CheckedChanged);
 				// 
 				// resolutionCheckBox
 				// 
@@ -179,7 +179,7 @@ namespace Resolution
 				this.resolutionCheckBox.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("resolutionCheckBox.TextAlign")));
 				this.toolTip1.SetToolTip(this.resolutionCheckBox, resources.GetString("resolutionCheckBox.ToolTip"));
 				this.resolutionCheckBox.Visible = ((bool)(resources.GetObject("resolutionCheckBox.Visible")));
-				this.resolutionCheckBox.CheckedChanged += new System.EventHandler(this.resolutionCheckBox_CheckedChanged_1);
+				this.resolutionCheckBox.CheckedChanged += new System.EventHandler(this.resolutionCheckBox_CheckedChanged);
 				// 
 				// allCheckBox
 				// 
@@ -585,7 +585,7 @@ namespace Resolution
 				this.btnPolice.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btnPolice.TextAlign")));
 				this.toolTip1.SetToolTip(this.btnPolice, resources.GetString("btnPolice.ToolTip"));
 				this.btnPolice.Visible = ((bool)(resources.GetObject("btnPolice.Visible")));
-				this.btnPolice.Click += new System.EventHandler(this.button1_Click);
+				this.btnPolice.Click += new System.EventHandler(this.btnPolice_Click);
 				// 
 				// txtBoxSignature
 				// 
@@ -638,7 +638,7 @@ namespace Resolution
 				this.chkBoxSignature.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("chkBoxSignature.TextAlign")));
 				this.toolTip1.SetToolTip(this.chkBoxSignature, resources.GetString("chkBoxSignature.ToolTip"));
 				this.chkBoxSignature.Visible = ((bool)(resources.GetObject("chkBoxSignature.Visible")));
-				this.chkBoxSignature.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+				this.chkBoxSignature.CheckedChanged += new System.EventHandler(this.chkBoxSignature_CheckedChanged);
 				// 
 				// txtBoxPrefix
 				// 
@@ -747,7 +747,7 @@ namespace Resolution
 				this.chkBoxRecursif.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("chkBoxRecursif.TextAlign")));
 				this.toolTip1.SetToolTip(this.chkBoxRecursif, resources.GetString("chkBoxRecursif.ToolTip"));
 				this.chkBoxRecursif.Visible = ((bool)(resources.GetObject("chkBoxRecursif.Visible")));
-				this.chkBoxRecursif.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_1);
+				this.chkBoxRecursif.CheckedChanged += new System.EventHandler(this.chkBoxRecursif_CheckedChanged);
 				// 
 				// grpBoxRotation
 				// 
@@ -1569,7 +1569,7 @@ namespace Resolution
 				this.chkBoxNvllRes.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("chkBoxNvllRes.TextAlign")));
 				this.toolTip1.SetToolTip(this.chkBoxNvllRes, resources.GetString("chkBoxNvllRes.ToolTip"));
 				this.chkBoxNvllRes.Visible = ((bool)(resources.GetObject("chkBoxNvllRes.Visible")));
-				this.chkBoxNvllRes.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_2);
+				this.chkBoxNvllRes.CheckedChanged += new System.EventHandler(this.chkBoxNvllRes_CheckedChanged);
 				// 
 				// newHeightTextBox
 				// 
@@ -1771,7 +1771,7 @@ namespace Resolution
 				this.button1.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("button1.TextAlign")));
 				this.toolTip1.SetToolTip(this.button1, resources.GetString("button1.ToolTip"));
 				this.button1.Visible = ((bool)(resources.GetObject("button1.Visible")));
-				this.button1.Click += new System.EventHandler(this.button1_Click_1);
+				this.button1.Click += new System.EventHandler(this.button1_Click);
 				// 
 				// mainMenu1
 				// 

@@ -188,7 +188,7 @@ namespace Resolution
 		}
 
 		// filtre par résolution
-		private void resolutionCheckBox_CheckedChanged_1(object sender, System.EventArgs e)
+		private void resolutionCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
 			widthTextBox.Enabled=resolutionCheckBox.Checked;
 			heightTextBox.Enabled=resolutionCheckBox.Checked;
@@ -200,7 +200,7 @@ namespace Resolution
 		}
 
 		// filtre par taille
-		private void sizeCheckBox_CheckedChanged_2(object sender, System.EventArgs e)
+		private void sizeCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
 			sizeTextBox.Enabled=sizeCheckBox.Checked;
 
@@ -211,7 +211,7 @@ namespace Resolution
 		}
 
 		// nouvelle résolution
-		private void checkBox1_CheckedChanged_2(object sender, System.EventArgs e)
+		private void chkBoxNvllRes_CheckedChanged(object sender, System.EventArgs e)
 		{
 			nouvelleResolution=chkBoxNvllRes.Checked;
 			newWidthTextBox.Enabled=nouvelleResolution;
@@ -296,13 +296,13 @@ namespace Resolution
 		}
 
 		// sous-dossiers
-		private void checkBox1_CheckedChanged_1(object sender, System.EventArgs e)
+		private void chkBoxRecursif_CheckedChanged(object sender, System.EventArgs e)
 		{
 			recursif=chkBoxRecursif.Checked;
 		}
 
 		// signature : texte, police et position
-		private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+		private void chkBoxSignature_CheckedChanged(object sender, System.EventArgs e)
 		{
 			foreach(Control ctl in groupBox2.Controls)
 			{
@@ -312,7 +312,7 @@ namespace Resolution
 		}
 
 		// choix de la police et de la couleur de la signature
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btnPolice_Click(object sender, System.EventArgs e)
 		{
 			fntDlg.Font=txtBoxSignature.Font;
 			fntDlg.Color=txtBoxSignature.ForeColor;
@@ -390,7 +390,7 @@ namespace Resolution
 		}
 
 		// quitter
-		private void button1_Click_1(object sender, System.EventArgs e)
+		private void button1_Click(object sender, System.EventArgs e)
 		{
 			Close();
 		}
