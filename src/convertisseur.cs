@@ -71,7 +71,7 @@ namespace Resolution
 			myImageCodecInfo = GetEncoderInfo("image/jpeg");
 			myEncoder = Encoder.Quality; 
 			myEncoderParameter = new EncoderParameter(myEncoder, 
-				(long)form.quality);
+				form.quality);
 			myEncoderParameters.Param[0] = myEncoderParameter;		
 		}
 
